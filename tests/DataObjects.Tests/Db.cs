@@ -82,6 +82,14 @@ namespace Dorlevel.EFatura.DataObjects.Tests
             return Rows(sql, values).Select(row => row[column]).ToList();
         }
 
+        /// <summary>
+        /// The values of the columns named, in that order.
+        /// </summary>
+        public static object[] Pick(Dictionary<string, object> row, params string[] columns)
+        {
+            return columns.Select(column => row[column]).ToArray();
+        }
+
         public void Dispose()
         {
             connection.Dispose();

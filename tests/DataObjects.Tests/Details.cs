@@ -15,7 +15,7 @@ namespace Dorlevel.EFatura.DataObjects.Tests
         {
             db.Exec(insertMaster, "UUID", "M1", "FATIRS_NO", "A000000000000001", "GENELTOPLAM", 118.75m, "CARI_ISIM", "Buyer Ltd");
             var master = Assert.Single(db.Rows("SELECT * FROM {0}" + masterTable + " WHERE UUID=@UUID", "UUID", "M1"));
-            Assert.Equal(new object[] { "A000000000000001", 118.75m, "Buyer Ltd" }, new[] { master["FATIRS_NO"], master["GENELTOPLAM"], master["CARI_ISIM"] });
+            Assert.Equal(new object[] { "A000000000000001", 118.75m, "Buyer Ltd" }, Db.Pick(master, "FATIRS_NO", "GENELTOPLAM", "CARI_ISIM"));
             foreach (var detail in details)
             {
                 db.Exec(detail.Sql, keyColumn, master["INCKEYNO"], detail.Column, detail.Value);

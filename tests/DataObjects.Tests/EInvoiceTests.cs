@@ -90,7 +90,7 @@ namespace Dorlevel.EFatura.DataObjects.Tests
             db.Exec(SqlStrings.UpdateZarfForInternalService, "INCKEYNO", inKey, "DURUM", 1200, "ACIKLAMA", "first", "GUNCELLEMETARIHI", Day);
             Assert.Equal(0, db.Exec(SqlStrings.UpdateZarfForInternalService, "INCKEYNO", inKey, "DURUM", 1300, "ACIKLAMA", "second", "GUNCELLEMETARIHI", Day.AddDays(5)));
             var internalRow = Assert.Single(db.Rows(SqlStrings.GetEnvelopeWithInckeyNo, "INCKEYNO", inKey));
-            Assert.Equal(new object[] { 1200L, "first", Day }, new[] { internalRow["DURUM"], internalRow["ACIKLAMA"], internalRow["GUNCELLEMETARIHI"] });
+            Assert.Equal(new object[] { 1200L, "first", Day }, Db.Pick(internalRow, "DURUM", "ACIKLAMA", "GUNCELLEMETARIHI"));
 
             db.Exec(SqlStrings.InsertEFatZarf, "ZARFID", "SENT", "SUBE_KODU", 2, "TIP", 2);
             db.Exec(SqlStrings.UpdateEnvelopeResponseState, "ZARFID", "SENT", "SUBE_KODU", 2, "YEDEK3", "KABUL");
@@ -158,7 +158,7 @@ namespace Dorlevel.EFatura.DataObjects.Tests
             Assert.Equal("FU1", Assert.Single(db.Rows(SqlStrings.GetInvoiceByUUIDAndBranchCode, "UUID", "U1", "SUBE_KODU", 1))["FATIRS_NO"]);
             Assert.Empty(db.Rows(SqlStrings.GetInvoiceByUUIDAndBranchCode, "UUID", "U1", "SUBE_KODU", 2));
             var invoice = Assert.Single(db.Rows(SqlStrings.GetInvoice, "INCKEYNO", db.Scalar(SqlStrings.GetEFaturaInckeyNo, "UUID", "U3")));
-            Assert.Equal(new object[] { "U3", 2L, "Seller" }, new[] { invoice["UUID"], invoice["SUBE_KODU"], invoice["SENDERNAME"] });
+            Assert.Equal(new object[] { "U3", 2L, "Seller" }, Db.Pick(invoice, "UUID", "SUBE_KODU", "SENDERNAME"));
             Assert.Empty(db.Rows(SqlStrings.GetEFaturaInckeyNo, "UUID", "NONE"));
 
             Assert.Empty(db.Rows(SqlStrings.GetInvoiceWithSameUuid, "ZARFID", "Z"));
@@ -198,10 +198,10 @@ namespace Dorlevel.EFatura.DataObjects.Tests
 
             db.Exec(SqlStrings.InsertEFatYanitKalem, "EFATYANITINC", byYanitId[0]["INCKEYNO"], "LINE_ID", "1", "LINE_EX_AMOUNT", 40.5m, "LINE_RESPONSE", "RED");
             var line = Assert.Single(db.Rows("SELECT * FROM {0}TBLEFATYANITKALEM WHERE EFATYANITINC=@KEY", "KEY", byYanitId[0]["INCKEYNO"]));
-            Assert.Equal(new object[] { "1", 40.5m, "RED" }, new[] { line["LINE_ID"], line["LINE_EX_AMOUNT"], line["LINE_RESPONSE"] });
+            Assert.Equal(new object[] { "1", 40.5m, "RED" }, Db.Pick(line, "LINE_ID", "LINE_EX_AMOUNT", "LINE_RESPONSE"));
             db.Exec(SqlStrings.InsertEIrsYanitKalem, "REFYANITID", "Y1", "KALEM_SIRANO", 2, "RET_MIKTAR", 4m, "RET_OLCUBR", "KG");
             var dispatchLine = Assert.Single(db.Rows("SELECT * FROM {0}TBLEIRSYANITKALEM WHERE REFYANITID=@ID", "ID", "Y1"));
-            Assert.Equal(new object[] { 2L, 4m, "KG" }, new[] { dispatchLine["KALEM_SIRANO"], dispatchLine["RET_MIKTAR"], dispatchLine["RET_OLCUBR"] });
+            Assert.Equal(new object[] { 2L, 4m, "KG" }, Db.Pick(dispatchLine, "KALEM_SIRANO", "RET_MIKTAR", "RET_OLCUBR"));
         }
 
         [Fact]
