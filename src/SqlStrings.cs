@@ -1207,9 +1207,9 @@ namespace Dorlevel.EFatura.DataObjects
 
 
         /// <summary>
-        /// SQL String: "SELECT PATH FROM TBLEARSIVPRM WHERE SUBE_KODU=@SUBE_KODU";
+        /// SQL String: "SELECT PATH FROM {0}TBLEARSIVPRM WHERE SUBE_KODU=@SUBE_KODU";
         /// </summary>
-        public readonly static string GetEArsivProfileId = @"SELECT PATH FROM TBLEARSIVPRM WHERE SUBE_KODU=@SUBE_KODU";
+        public readonly static string GetEArsivProfileId = @"SELECT PATH FROM {0}TBLEARSIVPRM WHERE SUBE_KODU=@SUBE_KODU";
 
 
         /// <summary>
